@@ -52,12 +52,12 @@ namespace BaltieProject
             // Text that is not a whole number, or is outside the int range, throws here; Main
             // prints it and waits. Convert.ToInt32 turns a null line (closed input) into 0,
             // reported as even.
-            int nmb = Convert.ToInt32(Console.ReadLine());
-            // The remainder keeps the sign of nmb, so -3 % 2 is -1; testing != 0 rather than == 1
+            int number = Convert.ToInt32(Console.ReadLine());
+            // The remainder keeps the sign of number, so -3 % 2 is -1; testing != 0 rather than == 1
             // keeps negative odd numbers odd.
-            int rdm = nmb % 2;
+            int remainder = number % 2;
 
-            if ( rdm != 0 ) 
+            if ( remainder != 0 ) 
             {
                 Console.WriteLine("Číslo je liché.");
             }
